@@ -1,0 +1,9 @@
+public class Person
+{
+    public Slot[] slots;
+}
+
+public class Slot
+{
+    public Item item;
+}
