@@ -10,9 +10,9 @@ public class CoffeeCigartte : Ritual
     {
         int state = 0;
         int bestSoFar = 0;
-        foreach (Slot variable in person.slots)
+        foreach (Slot slot in person.slots)
         {
-            Item item = variable.item;
+            Item item = slot.item;
             if (item != null)
             {
                 if (item.gameObject.GetComponent<Coffee>() != null)
